@@ -1,0 +1,9 @@
+namespace PanelBarSample
+{
+    public class SampleFile
+    {
+        public SampleFile()
+        {
+        }
+    }
+}

@@ -40,6 +40,10 @@ namespace PanelBarSample.Tests
 
             TestCase testCase = model.BindTestCase()[0];
 
+            Assert.Equal(3, testCase.lstTestStepData.Count);
+            Assert.Equal(3, testCase.lstDatas.Count);
+            Assert.Equal(3, testCase.lstField.Count);
+            Assert.Equal(4, testCase.lstKeyWords.Count);
             Assert.Equal("Test Step To Execute One", testCase.lstTestStepData[0].TestStepsToExecute);
             Assert.Equal("Did 0002", testCase.lstDatas[1].DataId);
             Assert.Equal("Field Description Three", testCase.lstField[2].FieldDescription);

@@ -51,6 +51,7 @@ namespace PanelBarSample
         /// <returns>The list of keywords</returns>
         public IList<KeyWords> BindKeyWords()
         {
+            this.lstKeyWords = new List<KeyWords>();
             this.lstKeyWords.Add(new KeyWords("KeyWord Description One", "KID 0001"));
             this.lstKeyWords.Add(new KeyWords("KeyWord Description Two", "KID 0002"));
             this.lstKeyWords.Add(new KeyWords("KeyWord Description Three", "KID 0003"));
@@ -64,6 +65,7 @@ namespace PanelBarSample
         /// <returns>The list of fields</returns>
         public IList<Field> BindFields()
         {
+            this.lstField = new List<Field>();
             this.lstField.Add(new Field("Field Description One", "Fid 0001"));
             this.lstField.Add(new Field("Field Description Two", "Fid 0002"));
             this.lstField.Add(new Field("Field Description Three", "Fid 0003"));
@@ -76,6 +78,7 @@ namespace PanelBarSample
         /// <returns>The list of test data</returns>
         public IList<Datas> Bindedata()
         {
+            this.lstDatas = new List<Datas>();
             this.lstDatas.Add(new Datas("Data Description One", "Did 0001"));
             this.lstDatas.Add(new Datas("Data Description Two", "Did 0002"));
             this.lstDatas.Add(new Datas("Data Description Three", "Did 0003"));
@@ -88,6 +91,7 @@ namespace PanelBarSample
         /// <returns>The list of test step data</returns>
         public IList<TestStepData1> BindStepData()
         {
+            lstTestStepData = new List<TestStepData1>();
             lstTestStepData.Add(new TestStepData1("Test Step To Execute One", "Description for Step to Execute One"));
             lstTestStepData.Add(new TestStepData1("Test Step To Execute Two", "Description for Step to Execute Two"));
             lstTestStepData.Add(new TestStepData1("Test Step To Execute Three", "Description for Step to Execute Three"));

@@ -76,7 +76,7 @@ namespace PanelBarSample
         /// Method to bind the test data
         /// </summary>
         /// <returns>The list of test data</returns>
-        public IList<Datas> Bindedata()
+        public IList<Datas> BindData()
         {
             this.lstDatas = new List<Datas>();
             this.lstDatas.Add(new Datas("Data Description One", "Did 0001"));
@@ -105,12 +105,12 @@ namespace PanelBarSample
         /// <returns>The list of test cases</returns>
         public IList<TestCase> BindTestCase()
         {
-            lstTestCase.Add(new TestCase("TestCaseId One", "Desc Case Description One", BindStepData(), Bindedata(), BindFields(), BindKeyWords()));
-            lstTestCase.Add(new TestCase("TestCaseId Two", "Desc Case Description Two", BindStepData(), Bindedata(), BindFields(), BindKeyWords()));
-            lstTestCase.Add(new TestCase("TestCaseId Three", "Desc Case Description Three", BindStepData(), Bindedata(), BindFields(), BindKeyWords()));
-            lstTestCase.Add(new TestCase("TestCaseId Four", "Desc Case Description Four", BindStepData(), Bindedata(), BindFields(), BindKeyWords()));
-            lstTestCase.Add(new TestCase("TestCaseId Five", "Desc Case Description Five", BindStepData(), Bindedata(), BindFields(), BindKeyWords()));
-            lstTestCase.Add(new TestCase("TestCaseId Six", "Desc Case Description Six", BindStepData(), Bindedata(), BindFields(), BindKeyWords()));
+            lstTestCase.Add(new TestCase("TestCaseId One", "Desc Case Description One", BindStepData(), BindData(), BindFields(), BindKeyWords()));
+            lstTestCase.Add(new TestCase("TestCaseId Two", "Desc Case Description Two", BindStepData(), BindData(), BindFields(), BindKeyWords()));
+            lstTestCase.Add(new TestCase("TestCaseId Three", "Desc Case Description Three", BindStepData(), BindData(), BindFields(), BindKeyWords()));
+            lstTestCase.Add(new TestCase("TestCaseId Four", "Desc Case Description Four", BindStepData(), BindData(), BindFields(), BindKeyWords()));
+            lstTestCase.Add(new TestCase("TestCaseId Five", "Desc Case Description Five", BindStepData(), BindData(), BindFields(), BindKeyWords()));
+            lstTestCase.Add(new TestCase("TestCaseId Six", "Desc Case Description Six", BindStepData(), BindData(), BindFields(), BindKeyWords()));
             return this.lstTestCase;
         }
     }
